@@ -236,5 +236,19 @@ namespace WelviRix
         [DispId(0x48), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetAggUnit([MarshalAs(UnmanagedType.Struct)] object vAccount, [MarshalAs(UnmanagedType.Struct)] ref object err);
+        /// <summary>
+        /// The EApplication events are extern as well: the runtime hands each add and remove to the
+        /// provider that EApplication_Event names.
+        /// </summary>
+        public virtual extern event EApplication_BeforeSubmitEventHandler BeforeSubmit;
+        public virtual extern event EApplication_AfterSubmitEventHandler AfterSubmit;
+        public virtual extern event EApplication_WindowClosedEventHandler WindowClosed;
+        public virtual extern event EApplication_DisconnectedEventHandler Disconnected;
+        public virtual extern event EApplication_ApplicationClosedEventHandler ApplicationClosed;
+        public virtual extern event EApplication_OrderAckEventHandler OrderAck;
+        public virtual extern event EApplication_MontageChangeSymbolEventHandler MontageChangeSymbol;
+        public virtual extern event EApplication_ConnectedEventHandler Connected;
+        public virtual extern event EApplication_DralenorDisconnectedEventHandler DralenorDisconnected;
+        public virtual extern event EApplication_ApplicationReadyEventHandler ApplicationReady;
     }
 }

@@ -98,6 +98,7 @@ namespace WelviRix
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(20)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetCells(int rowNumber, [In, Out] ref System.Array columns, [In, Out] ref System.Array values, [Out, In, MarshalAs(UnmanagedType.Struct)] ref object ErrorCode);
+        public virtual extern event ECacheControl_CacheEventEventHandler CacheEvent;
     }
 
     /// <summary>
