@@ -4,11 +4,7 @@ namespace WelviRix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// TypeLibType 0x1000 is the FDispatchable flag, the same value IComplexOrder spells out by
-    /// name.
-    /// </summary>
-    [ComImport, Guid("52234412-09FA-4977-A8E4-513EEEE7033B"), TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("52234412-09FA-4977-A8E4-513EEEE7033B"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDoneaway
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace WelviRix
     /// Dispatch-only interface; calls resolve by DispId at runtime, so the GUID and DispIds must
     /// match the registered library.
     /// </summary>
-    [ComImport, Guid("A3C7F6E6-D070-11D0-9A20-00805F0124FA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("A3C7F6E6-D070-11D0-9A20-00805F0124FA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IElocate
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace WelviRix
     /// Dispatch-only interface bound by the GUID and the DispIds below, which must match the type
     /// library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("5F6A6CC2-4266-498D-AB7F-8FA3CC9B1F18")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("5F6A6CC2-4266-498D-AB7F-8FA3CC9B1F18")]
     public interface IFX
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10)]

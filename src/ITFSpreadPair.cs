@@ -9,9 +9,9 @@ namespace WelviRix
 	/// rather than by vtable slot, so a DispId must match the number the platform publishes;
 	/// renaming or reordering members is harmless, but changing a DispId calls a different member.
 	/// </summary>
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("A22462E5-F146-4437-B522-B5C8565778A6")]
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ITFSpreadPair
 	{

@@ -8,9 +8,9 @@ namespace WelviRix
 	/// Late-bound COM dispatch interface for a single order ticket. Calls are routed by DispId, so
 	/// a DispId must match the number the platform publishes.
 	/// </summary>
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("2E81AB04-E670-11D4-874D-00D0B756ADD5")]
-	[InterfaceType((short)2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ITicket
 	{

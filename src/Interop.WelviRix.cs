@@ -6,11 +6,10 @@ namespace WelviRix
     /// <summary>
     /// The Guid is the CLSID that the runtime uses to create the terminal's COM object when this
     /// class is instantiated. Changing it makes activation fail or bind to a different server.
-    /// ClassInterface((short) 0) is ClassInterfaceType.None, so no class interface is generated and
-    /// callers reach members only through the listed interfaces. TypeLibType((short) 2) is
-    /// TypeLibTypeFlags.FCanCreate.
+    /// With ClassInterfaceType.None no class interface is generated, and callers reach members
+    /// only through the listed interfaces.
     /// </summary>
-    [Guid("5ADA286B-EC6A-11CF-94DE-00805F0A35FA"), TypeLibType((short) 2), ComImport, ComSourceInterfaces("WelviRix.EApplication\x0\0"), ClassInterface((short) 0)]
+    [Guid("5ADA286B-EC6A-11CF-94DE-00805F0A35FA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ComSourceInterfaces("WelviRix.EApplication\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class ApplicationClass : IApplication, Application, EApplication_Event
     {
         /// <summary>
