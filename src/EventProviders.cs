@@ -144,10 +144,10 @@ namespace WelviRix
 					try
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int i = 0; i < count; i++)
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
+							EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						}
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 						m_ConnectionPoint = null;
@@ -193,10 +193,10 @@ namespace WelviRix
 					try
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int i = 0; i < count; i++)
 						{
-							ECacheControl_SinkHelper eCacheControl_SinkHelper = (ECacheControl_SinkHelper)m_aEventSinkHelpers[num];
-							m_ConnectionPoint.Unadvise(eCacheControl_SinkHelper.m_dwCookie);
+							ECacheControl_SinkHelper sinkHelper = (ECacheControl_SinkHelper)m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						}
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 						m_ConnectionPoint = null;

@@ -43,30 +43,27 @@ namespace WelviRix
 		/// Each callback forwards to its delegate when one is set. Otherwise it returns without
 		/// effect, so an event with no handler on this sink is dropped.
 		/// </summary>
-		public void BeforeSubmit(object arg1, object arg2)
+		public void BeforeSubmit(object vToken, object vSubmitDetails)
 		{
 			if (m_BeforeSubmitDelegate != null)
 			{
-				m_BeforeSubmitDelegate(arg1, arg2);
-				return;
+				m_BeforeSubmitDelegate(vToken, vSubmitDetails);
 			}
 		}
 
-		public void AfterSubmit(object arg1, object arg2)
+		public void AfterSubmit(object vToken, object vSubmitDetails)
 		{
 			if (m_AfterSubmitDelegate != null)
 			{
-				m_AfterSubmitDelegate(arg1, arg2);
-				return;
+				m_AfterSubmitDelegate(vToken, vSubmitDetails);
 			}
 		}
 
-		public void WindowClosed(object arg)
+		public void WindowClosed(object vToken)
 		{
 			if (m_WindowClosedDelegate != null)
 			{
-				m_WindowClosedDelegate(arg);
-				return;
+				m_WindowClosedDelegate(vToken);
 			}
 		}
 
@@ -75,7 +72,6 @@ namespace WelviRix
 			if (m_DisconnectedDelegate != null)
 			{
 				m_DisconnectedDelegate();
-				return;
 			}
 		}
 
@@ -84,25 +80,22 @@ namespace WelviRix
 			if (m_ApplicationClosedDelegate != null)
 			{
 				m_ApplicationClosedDelegate();
-				return;
 			}
 		}
 
-		public void OrderAck(object arg1, object arg2)
+		public void OrderAck(object vToken, object vSubmitDetails)
 		{
 			if (m_OrderAckDelegate != null)
 			{
-				m_OrderAckDelegate(arg1, arg2);
-				return;
+				m_OrderAckDelegate(vToken, vSubmitDetails);
 			}
 		}
 
-		public void MontageChangeSymbol(object arg1, object arg2)
+		public void MontageChangeSymbol(object vToken, object vSymbol)
 		{
 			if (m_MontageChangeSymbolDelegate != null)
 			{
-				m_MontageChangeSymbolDelegate(arg1, arg2);
-				return;
+				m_MontageChangeSymbolDelegate(vToken, vSymbol);
 			}
 		}
 
@@ -111,7 +104,6 @@ namespace WelviRix
 			if (m_ConnectedDelegate != null)
 			{
 				m_ConnectedDelegate();
-				return;
 			}
 		}
 
@@ -120,7 +112,6 @@ namespace WelviRix
 			if (m_DralenorDisconnectedDelegate != null)
 			{
 				m_DralenorDisconnectedDelegate();
-				return;
 			}
 		}
 
@@ -129,7 +120,6 @@ namespace WelviRix
 			if (m_ApplicationReadyDelegate != null)
 			{
 				m_ApplicationReadyDelegate();
-				return;
 			}
 		}
 
@@ -170,12 +160,10 @@ namespace WelviRix
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint rcp = null;
 			// Interface id of the outgoing event interface. FindConnectionPoint throws a
 			// COMException if the container has no connection point for it.
 			Guid guid = new Guid(new byte[] { 209, 146, 3, 225, 142, 220, 214, 17, 131, 180, 0, 192, 168, 241, 146, 21 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out rcp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)rcp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -191,18 +179,17 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
 				// Each add advises a sink of its own, so the component calls every sink for every
 				// event. Only the delegate set below answers; the other callbacks of this sink
 				// stop at their null checks.
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				// This cookie is the key Unadvise takes to detach this exact sink.
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				// The cookie that Advise writes into the sink is the key Unadvise takes to detach
+				// this exact sink.
 				// The delegate is set after Advise. An event reaching this sink before this line
 				// finds it null and is ignored.
-				eApplication_SinkHelper.m_BeforeSubmitDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				sinkHelper.m_BeforeSubmitDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -215,43 +202,34 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
 					// An empty list skips the loop. The list and the connection point are non-null
 					// only between Init and the removal of the last sink.
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						// Delegate Equals compares target and method, so a new delegate over
+						// the same method and object still finds this sink.
+						if (sinkHelper.m_BeforeSubmitDelegate != null && sinkHelper.m_BeforeSubmitDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							// Delegate Equals compares target and method, so a new delegate over
-							// the same method and object still finds this sink.
-							if (eApplication_SinkHelper.m_BeforeSubmitDelegate != null && eApplication_SinkHelper.m_BeforeSubmitDelegate.Equals(handler))
+							// The sink leaves the list before Unadvise runs, so if Unadvise
+							// throws, the list no longer holds it.
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count was read before RemoveAt, so count <= 1 means this sink
+							// was the only one. With two sinks count is 2, and the connection
+							// point stays held after removing one.
+							if (count <= 1)
 							{
-								// The sink leaves the list before Unadvise runs, so if Unadvise
-								// throws, the list no longer holds it.
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count was read before RemoveAt, so count <= 1 means this sink
-								// was the only one. With two sinks count is 2, and the connection
-								// point stays held after removing one.
-								if (count <= 1)
-								{
-									// The connection point is released and both fields are nulled
-									// together. The next add then finds the connection point null
-									// and calls Init for a fresh lookup and an empty list.
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								// Only the first matching sink is detached. A handler added twice
-								// has two sinks and two cookies, so it needs two removes.
-								break;
+								// The connection point is released and both fields are nulled
+								// together. The next add then finds the connection point null
+								// and calls Init for a fresh lookup and an empty list.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							// Only the first matching sink is detached. A handler added twice
+							// has two sinks and two cookies, so it needs two removes.
+							break;
 						}
 					}
 				}
@@ -266,12 +244,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_AfterSubmitDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_AfterSubmitDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -282,31 +258,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_AfterSubmitDelegate != null && sinkHelper.m_AfterSubmitDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_AfterSubmitDelegate != null && eApplication_SinkHelper.m_AfterSubmitDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// As in remove_BeforeSubmit, count was read before RemoveAt, so
+							// this branch runs only when the last sink is removed.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// As in remove_BeforeSubmit, count was read before RemoveAt, so
-								// this branch runs only when the last sink is removed.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -321,12 +288,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_WindowClosedDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_WindowClosedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -337,31 +302,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_WindowClosedDelegate != null && sinkHelper.m_WindowClosedDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_WindowClosedDelegate != null && eApplication_SinkHelper.m_WindowClosedDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -376,12 +332,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_DisconnectedDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_DisconnectedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -392,31 +346,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_DisconnectedDelegate != null && sinkHelper.m_DisconnectedDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_DisconnectedDelegate != null && eApplication_SinkHelper.m_DisconnectedDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -431,12 +376,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_ApplicationClosedDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_ApplicationClosedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -447,31 +390,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ApplicationClosedDelegate != null && sinkHelper.m_ApplicationClosedDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_ApplicationClosedDelegate != null && eApplication_SinkHelper.m_ApplicationClosedDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -486,12 +420,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_OrderAckDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_OrderAckDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -502,31 +434,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OrderAckDelegate != null && sinkHelper.m_OrderAckDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_OrderAckDelegate != null && eApplication_SinkHelper.m_OrderAckDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -541,12 +464,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_MontageChangeSymbolDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_MontageChangeSymbolDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -557,31 +478,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MontageChangeSymbolDelegate != null && sinkHelper.m_MontageChangeSymbolDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_MontageChangeSymbolDelegate != null && eApplication_SinkHelper.m_MontageChangeSymbolDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -596,12 +508,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_ConnectedDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_ConnectedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -612,31 +522,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ConnectedDelegate != null && sinkHelper.m_ConnectedDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_ConnectedDelegate != null && eApplication_SinkHelper.m_ConnectedDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -651,12 +552,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_DralenorDisconnectedDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_DralenorDisconnectedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -667,31 +566,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_DralenorDisconnectedDelegate != null && sinkHelper.m_DralenorDisconnectedDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_DralenorDisconnectedDelegate != null && eApplication_SinkHelper.m_DralenorDisconnectedDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -706,12 +596,10 @@ namespace WelviRix
 				{
 					Init();
 				}
-				EApplication_SinkHelper eApplication_SinkHelper = new EApplication_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(eApplication_SinkHelper, out pdwCookie);
-				eApplication_SinkHelper.m_dwCookie = pdwCookie;
-				eApplication_SinkHelper.m_ApplicationReadyDelegate = handler;
-				m_aEventSinkHelpers.Add(eApplication_SinkHelper);
+				EApplication_SinkHelper sinkHelper = new EApplication_SinkHelper();
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_ApplicationReadyDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -722,31 +610,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						EApplication_SinkHelper sinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ApplicationReadyDelegate != null && sinkHelper.m_ApplicationReadyDelegate.Equals(handler))
 						{
-							EApplication_SinkHelper eApplication_SinkHelper = (EApplication_SinkHelper)m_aEventSinkHelpers[num];
-							if (eApplication_SinkHelper.m_ApplicationReadyDelegate != null && eApplication_SinkHelper.m_ApplicationReadyDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count predates the removal, so the connection point is released
+							// only when no sink remains.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eApplication_SinkHelper.m_dwCookie);
-								// count predates the removal, so the connection point is released
-								// only when no sink remains.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
@@ -785,12 +664,11 @@ namespace WelviRix
 		/// <summary>
 		/// Both arguments pass through unchanged. With no delegate set, the event is dropped.
 		/// </summary>
-		public void CacheEvent(int arg1, int arg2)
+		public void CacheEvent(int action, int row)
 		{
 			if (m_CacheEventDelegate != null)
 			{
-				m_CacheEventDelegate(arg1, arg2);
-				return;
+				m_CacheEventDelegate(action, row);
 			}
 		}
 
@@ -811,12 +689,10 @@ namespace WelviRix
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint rcp = null;
 			// Interface id of the cache event interface. An unknown id makes FindConnectionPoint
 			// throw a COMException.
 			Guid guid = new Guid(new byte[] { 181, 40, 230, 241, 211, 199, 208, 17, 128, 14, 0, 128, 95, 41, 51, 16 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out rcp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)rcp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -828,14 +704,12 @@ namespace WelviRix
 				{
 					Init();
 				}
-				ECacheControl_SinkHelper eCacheControl_SinkHelper = new ECacheControl_SinkHelper();
-				int pdwCookie = 0;
+				ECacheControl_SinkHelper sinkHelper = new ECacheControl_SinkHelper();
 				// One sink and one cookie per add, so the same handler added twice is called twice
 				// per event.
-				m_ConnectionPoint.Advise(eCacheControl_SinkHelper, out pdwCookie);
-				eCacheControl_SinkHelper.m_dwCookie = pdwCookie;
-				eCacheControl_SinkHelper.m_CacheEventDelegate = handler;
-				m_aEventSinkHelpers.Add(eCacheControl_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+				sinkHelper.m_CacheEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -846,31 +720,22 @@ namespace WelviRix
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
-					if (num < count)
+					for (int i = 0; i < count; i++)
 					{
-						while (true)
+						ECacheControl_SinkHelper sinkHelper = (ECacheControl_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_CacheEventDelegate != null && sinkHelper.m_CacheEventDelegate.Equals(handler))
 						{
-							ECacheControl_SinkHelper eCacheControl_SinkHelper = (ECacheControl_SinkHelper)m_aEventSinkHelpers[num];
-							if (eCacheControl_SinkHelper.m_CacheEventDelegate != null && eCacheControl_SinkHelper.m_CacheEventDelegate.Equals(handler))
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count was read before RemoveAt, so this branch releases the
+							// connection point only when the last cache sink goes.
+							if (count <= 1)
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(eCacheControl_SinkHelper.m_dwCookie);
-								// count was read before RemoveAt, so this branch releases the
-								// connection point only when the last cache sink goes.
-								if (count <= 1)
-								{
-									Marshal.ReleaseComObject(m_ConnectionPoint);
-									m_ConnectionPoint = null;
-									m_aEventSinkHelpers = null;
-								}
-								break;
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
 							}
-							num++;
-							if (num >= count)
-							{
-								break;
-							}
+							break;
 						}
 					}
 				}
