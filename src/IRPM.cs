@@ -1,6 +1,5 @@
 namespace WelviRix
 {
-    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     

@@ -2,7 +2,6 @@ namespace WelviRix
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
     
     
     /// <summary>
